@@ -17,10 +17,10 @@ public class Spider_Movement : MonoBehaviour {
 
 	// Update is called once per frame
 	void Update () {
-        Vector3 pointas;
+        Vector3 target;
         if (toWeb)
         {
-            pointas = goal.position;
+            target = goal.position;
         }
         else {
             var dif = transform.position - points [current];
@@ -30,10 +30,10 @@ public class Spider_Movement : MonoBehaviour {
             { //makes an oscilliating movement pattern between two points
                 current = (current + 1) % points.Length; //creates a loop of the 2 points points
             }
-            pointas = points[current];
+            target = points[current];
         }
         // Keep our own depth so movement stays in the plane, chasing the goal too.
-        pointas.z = transform.position.z;
-        transform.position = Vector3.MoveTowards(transform.position, pointas, speed * Time.deltaTime);
+        target.z = transform.position.z;
+        transform.position = Vector3.MoveTowards(transform.position, target, speed * Time.deltaTime);
 	}
 }
